@@ -53,8 +53,8 @@ namespace XenAPI
     /// The chained constructor runs first and sets the name and read-only flags, then Description
     /// is assigned.
     /// </summary>
-    public XenPropertyAttribute(string uniqueName, string description, bool isReadyOnly, bool isStaticReadOnly)
-      : this(uniqueName, isReadyOnly, isStaticReadOnly)
+    public XenPropertyAttribute(string uniqueName, string description, bool isReadOnly, bool isStaticReadOnly)
+      : this(uniqueName, isReadOnly, isStaticReadOnly)
     {
       Description = description;
     }
